@@ -1,0 +1,11 @@
+using VelraTro.Model;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace VelraTro.Security.Model
+{
+    public interface IDownstreamHealthService : IHardwareService, IDependency
+    {
+        Task<bool> RealtimeAsync(HealthItem item, CancellationToken cancellationToken = default);
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelraTro.Security.Model.Project
+{
+    public class PushProjectOrg: BaseOrgModel
+    {
+    }
+}

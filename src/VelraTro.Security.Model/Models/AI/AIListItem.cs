@@ -1,0 +1,88 @@
+namespace VelraTro.Security.Model
+{
+    public class AIListItem : BaseHardwareEntity
+    {
+        public long Id
+        {
+            set;
+            get;
+        }
+
+        public AIType Type
+        {
+            set;
+            get;
+        }
+
+        public string ImageUrl
+        {
+            set;
+            get;
+        }
+
+        public string ImageMD5
+        {
+            set;
+            get;
+        }
+
+        public int ImageWidth
+        {
+            set;
+            get;
+        }
+
+        public int ImageHeight
+        {
+            set;
+            get;
+        }
+
+        public string Location
+        {
+            get
+            {
+                if (PositionX + PositionY + Width + Height <= 0)
+                    return string.Empty;
+
+                return $"{PositionX},{PositionY},{Width},{Height}";
+            }
+        }
+
+        public int PositionX
+        {
+            get;
+            set;
+        }
+
+        public int PositionY
+        {
+            get;
+            set;
+        }
+
+        public int Width
+        {
+            get;
+            set;
+        }
+
+        public int Height
+        {
+            get;
+            set;
+        }
+
+        public string Message
+        {
+            get;
+            set;
+        }
+
+        public System.DateTime Time
+        {
+            get;
+            set;
+        }
+    }
+}
