@@ -1,5 +1,5 @@
 using VelraTro.Security.Model.Enums.GZ;
-using Nation = VelraTro.Model.Nation;
+using Nation = VelraTro.Security.Model.Nation;
 using Gender = VelraTro.Model.Gender;
 
 namespace VelraTro.Security.Model.Project

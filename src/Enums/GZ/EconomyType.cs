@@ -1,5 +1,5 @@
 using System.ComponentModel;
-namespace VelraTro.Security.Model.Enums.GZ
+namespace VelraTro.Security.Model.Enums
 {
     public enum EconomyType
     {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 
-namespace VelraTro.Security.Model.Extensions
+namespace VelraTro.Security.Model
 {
     public static class EnumExtentions
     {
@@ -25,6 +25,13 @@ namespace VelraTro.Security.Model.Extensions
                 return attribute.Description;
             }
             return name;
+        }
+        /// <summary>
+        /// 获取枚举值的名称（不是有效值时为其数字）。
+        /// </summary>
+        public static string GetName<TEnum>(this TEnum helper) where TEnum : struct
+        {
+            return helper.ToString();
         }
         public static bool IsEquals(this AIType type, AIType other)
         {

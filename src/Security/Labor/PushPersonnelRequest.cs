@@ -1,3 +1,4 @@
+using VelraTro.Common.RESTful.Extension;
 using VelraTro.Model;
 using System;
 

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace VelraTro.Security.Model.Enums.GZ
+namespace VelraTro.Security.Model.Enums
 {
     /// <summary>
     /// 审批级别编号

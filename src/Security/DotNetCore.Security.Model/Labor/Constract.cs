@@ -1,4 +1,3 @@
-using VelraTro.Security.Model.Sync;
 using System.Collections.Generic;
 using System.ComponentModel;
 

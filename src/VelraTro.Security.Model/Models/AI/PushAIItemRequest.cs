@@ -1,5 +1,4 @@
 using VelraTro.Common;
-using VelraTro.Common.Data;
 using System;
 
 namespace VelraTro.Security.Model

@@ -1,7 +1,7 @@
 using VelraTro.Common;
 using System.ComponentModel;
 
-namespace VelraTro.Security.Model.Enums.GZ
+namespace VelraTro.Security.Model.Enums
 {
     /// <summary>
     /// 学历

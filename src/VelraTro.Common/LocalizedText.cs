@@ -1,0 +1,6 @@
+namespace VelraTro.Common
+{
+    public class LocalizedText
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace VelraTro.Model
+{
+    public class PagedList<T> : List<T>
+    {
+    }
+}
