@@ -19,6 +19,16 @@ namespace VelraTro.Security.Model.Tests
         }
 
         [Fact]
+        public void BlankTextGivesAnUnsetTypeThatStillPrintsAndHashes()
+        {
+            SyncItemType type = " ";
+
+            Assert.Equal(string.Empty, type.Type);
+            Assert.Equal(new SyncItemType(null).GetHashCode(), type.GetHashCode());
+            Assert.True(type == new SyncItemType(null));
+        }
+
+        [Fact]
         public void EachSyncItemReportsItsType()
         {
             Assert.Equal(SyncItemType.Personnel, new PushPersonnelRequest().ItemType);

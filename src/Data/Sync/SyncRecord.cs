@@ -26,13 +26,13 @@ namespace VelraTro.Security.Model
 
         public string Type => ToString();
 
-        public override string ToString() => _type.ToUpper();
+        public override string ToString() => _type?.ToUpper() ?? string.Empty;
 
         public bool Equals(SyncItemType other) => _type == null && other is null || !(other is null) && string.Equals(_type, other._type);
 
         public override bool Equals(object obj) => obj is SyncItemType ? Equals((SyncItemType)obj) : false;
 
-        public override int GetHashCode() => _type.GetHashCode();
+        public override int GetHashCode() => _type?.GetHashCode() ?? 0;
 
         public static bool operator ==(SyncItemType left, SyncItemType right) => left is null ? right is null : left.Equals(right);
 
