@@ -57,8 +57,6 @@ namespace VelraTro.Security.Model
         /// </summary>
         public virtual string Group { get; set; }
 
-        private byte[] _photo;
-
         /// <summary>
         /// 照片大小
         /// </summary>
