@@ -1,5 +1,6 @@
 using VelraTro.Common.RESTful.Extension;
 using System.Net.Http;
+using VelraTro.Security.Model;
 
 namespace System
 {
@@ -18,7 +19,7 @@ namespace System
         public HttpRequestAttribute(string uriString, string contentType, string dataType)
         {
             RequestUri = uriString;
-            ContentType = "application/json";
+            ContentType = HttpRequestContentType.ApplictionJson;
 
             if (contentType.HasVal())
             {
@@ -33,30 +34,30 @@ namespace System
             {
                 switch (ContentType)
                 {
-                    case "application/x-www-form-urlencoded":
-                        DataType = "FORMURLENCODED";
+                    case HttpRequestContentType.ApplictionFormUrlEncoded:
+                        DataType = RequestDataType.FormUrlEncoded;
 
                         break;
 
-                    case "multipart/form-data":
-                        DataType = "MULTIPARTFORMDATA";
+                    case HttpRequestContentType.MultipartFormData:
+                        DataType = RequestDataType.MultipartFormData;
 
                         break;
 
-                    case "application/json":
-                    case "text/json":
-                        DataType = "JSON";
+                    case HttpRequestContentType.ApplictionJson:
+                    case HttpRequestContentType.TextJson:
+                        DataType = RequestDataType.Json;
 
                         break;
 
-                    case "application/xml":
-                    case "text/xml":
-                        DataType = "XML";
+                    case HttpRequestContentType.ApplictionXml:
+                    case HttpRequestContentType.TextXml:
+                        DataType = RequestDataType.Xml;
 
                         break;
 
                     default:
-                        DataType = "JSON";
+                        DataType = RequestDataType.Json;
 
                         break;
                 }
