@@ -10,9 +10,9 @@ namespace VelraTro.Security.Model
         /// <summary>
         /// 从枚举值获取枚举描述。
         /// </summary>
-        public static string GetText<TEnum>(this TEnum helper) where TEnum : struct
+        public static string GetText<TEnum>(this TEnum value) where TEnum : struct
         {
-            string name = helper.GetName();
+            string name = value.GetName();
             Type type = typeof(TEnum);
             FieldInfo field = type.GetField(name);
             if (field is null)
@@ -29,9 +29,9 @@ namespace VelraTro.Security.Model
         /// <summary>
         /// 获取枚举值的名称（不是有效值时为其数字）。
         /// </summary>
-        public static string GetName<TEnum>(this TEnum helper) where TEnum : struct
+        public static string GetName<TEnum>(this TEnum value) where TEnum : struct
         {
-            return helper.ToString();
+            return value.ToString();
         }
         public static bool IsEquals(this AIType type, AIType other)
         {
