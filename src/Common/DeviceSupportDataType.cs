@@ -31,6 +31,6 @@ namespace VelraTro.Security.Model
 
     public static class DeviceSupportDataTypeExtensions
     {
-        public static bool Contains(this DeviceSupportDataType cuurent, DeviceSupportDataType other) => (cuurent & other) == other;
+        public static bool Contains(this DeviceSupportDataType current, DeviceSupportDataType other) => (current & other) == other;
     }
 }
