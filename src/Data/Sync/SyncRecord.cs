@@ -30,7 +30,7 @@ namespace VelraTro.Security.Model
 
         public bool Equals(SyncItemType other) => _type == null && other is null || !(other is null) && string.Equals(_type, other._type);
 
-        public override bool Equals(object obj) => obj is SyncItemType ? Equals((SyncItemType)obj) : false;
+        public override bool Equals(object obj) => obj is SyncItemType itemType ? Equals(itemType) : false;
 
         public override int GetHashCode() => _type?.GetHashCode() ?? 0;
 
