@@ -314,8 +314,8 @@ namespace VelraTro.Security.Model
                     nation = Nation.Evenki;
                     break;
 
-                case "德昴":
-                case "德昴族":
+                case "德昂":
+                case "德昂族":
                 case "Deang":
                 case "46":
                     nation = Nation.Deang;
@@ -550,7 +550,7 @@ namespace VelraTro.Security.Model
                     text = "鄂温克族";
                     break;
                 case Nation.Deang:
-                    text = "德昴族";
+                    text = "德昂族";
                     break;
                 case Nation.Bonan:
                     text = "保安族";

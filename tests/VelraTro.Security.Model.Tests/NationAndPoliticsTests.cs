@@ -26,6 +26,14 @@ namespace VelraTro.Security.Model.Tests
             Assert.Equal("维吾尔族", Nation.Uyghur.ToChinese());
         }
 
+        [Fact]
+        public void DeangOfficialNameParsesAndPrints()
+        {
+            Assert.Equal(Nation.Deang, "德昂族".ToNation());
+            Assert.Equal("德昂族", Nation.Deang.ToChinese());
+            Assert.Equal("德昂族", Nation.Deang.GetText());
+        }
+
         [Theory]
         [InlineData("共青团员", PoliticsType.CCYL)]
         [InlineData("3", PoliticsType.CCYL)]

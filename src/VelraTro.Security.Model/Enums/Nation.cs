@@ -96,7 +96,7 @@ namespace VelraTro.Security.Model
         Russian = 0x2c,
         [Description("鄂温克族")]
         Evenki = 0x2d,
-        [Description("德昴族")]
+        [Description("德昂族")]
         Deang = 0x2e,
         [Description("保安族")]
         Bonan = 0x2f,
